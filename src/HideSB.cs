@@ -55,9 +55,9 @@ class HideSB
             // Takes whatever window is foreground when the program runs, so it acts on the window
             // that launched it unless focus moves first.
             IntPtr handle = GetForegroundWindow();
-            // Last argument 0 means hide; the return value is ignored, so a failure goes
+            // Last argument SW_HIDE means hide; the return value is ignored, so a failure goes
             // unreported.
-            ShowScrollBar(handle, hide_sb, 0);
+            ShowScrollBar(handle, hide_sb, SW_HIDE);
         }
         else
         {
